@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class Changescene : MonoBehaviour
 {
+    public string goToScene, waitingtime;
+
     public Changescene()
     {
         goToScene = "Town";

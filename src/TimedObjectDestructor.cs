@@ -5,7 +5,11 @@ using UnityEngine;
 public partial class TimedObjectDestructor : MonoBehaviour
 {
     // The time in seconds until the object is destroyed
+    public float timeOut;
+
     // Whether or not to detach all children before destroying
+    public bool detachChildren;
+
     public TimedObjectDestructor()
     {
         timeOut = 1.0f;
