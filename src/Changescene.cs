@@ -14,8 +14,7 @@ public partial class Changescene : MonoBehaviour
 
     public virtual System.Collections.IEnumerator Start()
     {
-        // Waits ten seconds of scaled time, then loads the scene named by goToScene.
-        yield return new WaitForSeconds(10);
+        yield return new WaitForSeconds(float.Parse(waitingtime));
 
         Application.LoadLevel(goToScene);
     }

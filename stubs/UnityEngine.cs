@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, not rebuilt: only what the scripts call, and a game clock that runs them.
+// A plain stand-in for the Unity engine: what the scripts call, and a game clock that runs them.
 using System.Collections;
 
 namespace UnityEngine;
@@ -9,7 +9,6 @@ public class Object
     {
         obj.destroyed = true;
         obj.children.ForEach(child => child.destroyed = true);
-        Console.WriteLine(Time.time + " s: DestroyObject");
     }
 }
 

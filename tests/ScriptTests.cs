@@ -17,6 +17,15 @@ public class ScriptTests
     }
 
     [TestMethod]
+    public void ChangesceneWaitsWaitingtime()
+    {
+        float start = Time.time;
+        new Changescene { waitingtime = "5" };
+        Time.Run();
+        Assert.AreEqual(start + 5, Time.time);
+    }
+
+    [TestMethod]
     [DataRow(false)]
     [DataRow(true)]
     public void DestroyNowAfterTimeOut(bool detachChildren)
